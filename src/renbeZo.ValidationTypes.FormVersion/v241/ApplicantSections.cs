@@ -1,8 +1,9 @@
 using System.Collections.Generic;
+using renbeZo.Common.Validation.ValidationTypeClasses;
 
 namespace renbeZo.ValidationTypes.FormVersion.v241
 {
-	public partial class Nazov : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class Nazov : ValidationSectionBase
 	{
 		public string LblNazov
 		{
@@ -22,7 +23,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v241
 		
 	}
 	
-	public partial class secZiadatel : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secZiadatel : ValidationSectionBase
 	{
 		public string ziadatel_fo_po
 		{
@@ -42,7 +43,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v241
 		
 	}
 	
-	public partial class secPriezvisko : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secPriezvisko : ValidationSectionBase
 	{
 		public string ziadatelFOPriezvisko
 		{
@@ -54,7 +55,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v241
 		
 	}
 	
-	public partial class secTitulZa : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secTitulZa : ValidationSectionBase
 	{
 		public string titulZaFO
 		{
@@ -74,7 +75,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v241
 		
 	}
 	
-	public partial class secKrsneMenoFO : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secKrsneMenoFO : ValidationSectionBase
 	{
 		public string ziadatelFOMeno
 		{
@@ -86,7 +87,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v241
 		
 	}
 	
-	public partial class secTitulPred : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secTitulPred : ValidationSectionBase
 	{
 		public string titulPredFO
 		{
@@ -106,7 +107,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v241
 		
 	}
 	
-	public partial class secMenoFO : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secMenoFO : ValidationSectionBase
 	{
 		public List<secPriezvisko> secPriezvisko
 		{
@@ -166,7 +167,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v241
 		
 	}
 	
-	public partial class pomSekciaKoreCisloFO : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class pomSekciaKoreCisloFO : ValidationSectionBase
 	{
 		public string adresaFOKorenSupCislo
 		{
@@ -194,7 +195,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v241
 		
 	}
 	
-	public partial class PomKorespondencnaAdresaFO : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class PomKorespondencnaAdresaFO : ValidationSectionBase
 	{
 		public string AdresaFOKorenStat
 		{
@@ -310,7 +311,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v241
 		
 	}
 	
-	public partial class secKorespodencnaAdresaZiadatelaFO : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secKorespodencnaAdresaZiadatelaFO : ValidationSectionBase
 	{
 		public List<PomKorespondencnaAdresaFO> PomKorespondencnaAdresaFO
 		{
@@ -322,7 +323,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v241
 		
 	}
 	
-	public partial class pomSekciaCisloFO : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class pomSekciaCisloFO : ValidationSectionBase
 	{
 		public string adresaFOSupCislo
 		{
@@ -350,7 +351,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v241
 		
 	}
 	
-	public partial class secAdresaZiadatelaFO : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secAdresaZiadatelaFO : ValidationSectionBase
 	{
 		public string adresaFOStat
 		{
@@ -466,7 +467,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v241
 		
 	}
 	
-	public partial class secTelefonyFO : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secTelefonyFO : ValidationSectionBase
 	{
 		public string kontaktTypTelefonuFO
 		{
@@ -494,7 +495,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v241
 		
 	}
 	
-public partial class PomocnaFO : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+public partial class PomocnaFO : ValidationSectionBase
 	{
 		public string webFO
 		{
@@ -514,7 +515,7 @@ public partial class PomocnaFO : global::renbeZo.Common.Validation.ValidationTyp
 		
 	}
 	
-	public partial class secKontaktInformacieFO : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secKontaktInformacieFO : ValidationSectionBase
 	{
 		public List<secTelefonyFO> secTelefonyFO
 		{
@@ -534,7 +535,7 @@ public partial class PomocnaFO : global::renbeZo.Common.Validation.ValidationTyp
 		
 	}
 	
-	public partial class secZIadatelFO : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secZIadatelFO : ValidationSectionBase
 	{
 		public List<secMenoFO> secMenoFO
 		{
@@ -570,7 +571,7 @@ public partial class PomocnaFO : global::renbeZo.Common.Validation.ValidationTyp
 		
 	}
 	
-public partial class secIdentifInformacieFOpod : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+public partial class secIdentifInformacieFOpod : ValidationSectionBase
 	{
 		public string ziadatelFOPodICO
 		{
@@ -598,7 +599,7 @@ public partial class secIdentifInformacieFOpod : global::renbeZo.Common.Validati
 		
 	}
 	
-	public partial class pomSekciaCisloFOP : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class pomSekciaCisloFOP : ValidationSectionBase
 	{
 		public string adresaFOPSupCislo
 		{
@@ -626,7 +627,7 @@ public partial class secIdentifInformacieFOpod : global::renbeZo.Common.Validati
 		
 	}
 	
-	public partial class secAdresaZiadatelaFOP : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secAdresaZiadatelaFOP : ValidationSectionBase
 	{
 		public string adresaFOPUlica
 		{
@@ -742,7 +743,7 @@ public partial class secIdentifInformacieFOpod : global::renbeZo.Common.Validati
 		
 	}
 	
-	public partial class pomSekciaKoreCisloFOP : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class pomSekciaKoreCisloFOP : ValidationSectionBase
 	{
 		public string adresaFOPKorenSupCislo
 		{
@@ -770,7 +771,7 @@ public partial class secIdentifInformacieFOpod : global::renbeZo.Common.Validati
 		
 	}
 	
-	public partial class PomKorespondencnaAdresaFOP : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class PomKorespondencnaAdresaFOP : ValidationSectionBase
 	{
 		public string adresaFOPKorenUlica
 		{
@@ -886,7 +887,7 @@ public partial class secIdentifInformacieFOpod : global::renbeZo.Common.Validati
 		
 	}
 	
-	public partial class secKorespodencnaAdresaZiadatelaFOP : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secKorespodencnaAdresaZiadatelaFOP : ValidationSectionBase
 	{
 		public List<PomKorespondencnaAdresaFOP> PomKorespondencnaAdresaFOP
 		{
@@ -898,7 +899,7 @@ public partial class secIdentifInformacieFOpod : global::renbeZo.Common.Validati
 		
 	}
 	
-	public partial class secTelefonyFOP : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secTelefonyFOP : ValidationSectionBase
 	{
 		public string kontaktTypTelefonuFOP
 		{
@@ -926,7 +927,7 @@ public partial class secIdentifInformacieFOpod : global::renbeZo.Common.Validati
 		
 	}
 	
-public partial class PomocnaFOP : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+public partial class PomocnaFOP : ValidationSectionBase
 	{
 		public string webFOP
 		{
@@ -946,7 +947,7 @@ public partial class PomocnaFOP : global::renbeZo.Common.Validation.ValidationTy
 		
 	}
 	
-	public partial class secKontaktInformacieFOP : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secKontaktInformacieFOP : ValidationSectionBase
 	{
 		public List<secTelefonyFOP> secTelefonyFOP
 		{
@@ -966,7 +967,7 @@ public partial class PomocnaFOP : global::renbeZo.Common.Validation.ValidationTy
 		
 	}
 	
-	public partial class secZiadatelPOPod : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secZiadatelPOPod : ValidationSectionBase
 	{
 		public string ziadatelFOPodMeno
 		{
@@ -1010,7 +1011,7 @@ public partial class PomocnaFOP : global::renbeZo.Common.Validation.ValidationTy
 		
 	}
 	
-	public partial class pomSekciaCislo : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class pomSekciaCislo : ValidationSectionBase
 	{
 		public string adresaSupCislo
 		{
@@ -1038,7 +1039,7 @@ public partial class PomocnaFOP : global::renbeZo.Common.Validation.ValidationTy
 		
 	}
 	
-	public partial class secAdresaZiadatelaPO : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secAdresaZiadatelaPO : ValidationSectionBase
 	{
 		public string adresaPOUlica
 		{
@@ -1154,7 +1155,7 @@ public partial class PomocnaFOP : global::renbeZo.Common.Validation.ValidationTy
 		
 	}
 	
-	public partial class secIdentifInformaciePO : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secIdentifInformaciePO : ValidationSectionBase
 	{
 		public string ziadatelPOICO
 		{
@@ -1182,7 +1183,7 @@ public partial class PomocnaFOP : global::renbeZo.Common.Validation.ValidationTy
 		
 	}
 	
-public partial class secTelefony : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+public partial class secTelefony : ValidationSectionBase
 	{
 		public string kontaktTypTelefonu
 		{
@@ -1210,7 +1211,7 @@ public partial class secTelefony : global::renbeZo.Common.Validation.ValidationT
 		
 	}
 	
-public partial class pomocnaPO : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+public partial class pomocnaPO : ValidationSectionBase
 	{
 		public string webPO
 		{
@@ -1230,7 +1231,7 @@ public partial class pomocnaPO : global::renbeZo.Common.Validation.ValidationTyp
 		
 	}
 	
-	public partial class secKontaktInformaciePO : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class secKontaktInformaciePO : ValidationSectionBase
 	{
 		public List<secTelefony> secTelefony
 		{
@@ -1250,7 +1251,7 @@ public partial class pomocnaPO : global::renbeZo.Common.Validation.ValidationTyp
 		
 	}
 	
-	public partial class pomSekciaKoreCislo : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class pomSekciaKoreCislo : ValidationSectionBase
 	{
 		public string adresaKorenSupCislo
 		{
@@ -1278,7 +1279,7 @@ public partial class pomocnaPO : global::renbeZo.Common.Validation.ValidationTyp
 		
 	}
 	
-	public partial class PomKorespondencnaAdresaPO : global::renbeZo.Common.Validation.ValidationTypeClasses.ValidationSectionBase
+	public partial class PomKorespondencnaAdresaPO : ValidationSectionBase
 	{
 		public string adresaKorenUlica
 		{
